@@ -1,0 +1,12 @@
+namespace MP3PLib {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Handler for Ready-style Ack event; delegates are hidden from COM and used only by managed
+    /// subscribers.
+    /// </summary>
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public delegate void _DMp3PEvents_AckEventHandler();
+}

@@ -1,0 +1,11 @@
+namespace MP3PLib {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Name comes before id, as in the input filter event.
+    /// </summary>
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public delegate void _DMp3PEvents_OutputFilterInfoEventHandler([MarshalAs(UnmanagedType.BStr)] string name, short id);
+}

@@ -1,0 +1,11 @@
+namespace MP3PLib {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Matches DispId 34; id is a 16-bit short.
+    /// </summary>
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public delegate void _DMp3PEvents_OutputModuleEventHandler(short id);
+}

@@ -1,0 +1,11 @@
+namespace MP3PLib {
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// The lowercase name must stay as written to match the interface member.
+    /// </summary>
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public delegate void _DMp3PEvents_balanceEventHandler(short balance);
+}
