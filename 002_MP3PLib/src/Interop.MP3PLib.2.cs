@@ -357,5 +357,85 @@ namespace MP3PLib {
         [global::System.Runtime.InteropServices.DispIdAttribute(61)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetTagInfo(int tagInfo);
+        
+        public virtual extern event MP3PLib._DMp3PEvents_ReadyEventHandler Ready;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_AckEventHandler Ack;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_NackEventHandler Nack;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_StateEventHandler State;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_modeEventHandler modeEvent;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputStateEventHandler InputState;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputPosEventHandler InputPos;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputTimecodeEventHandler InputTimecode;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_OutputStateEventHandler OutputState;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_VolumeEventHandler VolumeEvent;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_balanceEventHandler balance;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_DebugEventHandler Debug;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_XErrorEventHandler XError;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputDurationEventHandler InputDuration;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_PongEventHandler Pong;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_ExitedEventHandler Exited;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_PlayerEnvironmentIntegerEventHandler PlayerEnvironmentInteger;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_PlayerEnvironmentStringEventHandler PlayerEnvironmentString;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputNameEventHandler InputName;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputCapsEventHandler InputCaps;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputPositionRangeEventHandler InputPositionRange;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputTimecodeGranularityEventHandler InputTimecodeGranularity;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputStreamInfoEventHandler InputStreamInfo;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputModuleEventHandler InputModule;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputModuleInfoEventHandler InputModuleInfo;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputDeviceInfoEventHandler InputDeviceInfo;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_InputFilterInfoEventHandler InputFilterInfo;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_OutputNameEventHandler OutputName;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_OutputCapsEventHandler OutputCaps;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_PCMLevelEventHandler PCMLevel;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_MasterLevelEventHandler MasterLevel;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_OutputChannelsEventHandler OutputChannels;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_OutputPortsEventHandler OutputPorts;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_OutputModuleEventHandler OutputModule;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_OutputModuleInfoEventHandler OutputModuleInfo;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_OutputDeviceInfoEventHandler OutputDeviceInfo;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_OutputFilterInfoEventHandler OutputFilterInfo;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_NotificationMaskEventHandler NotificationMaskEvent;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_DebugLevelEventHandler DebugLevelEvent;
+        
+        public virtual extern event MP3PLib._DMp3PEvents_ProgressEventHandler Progress;
     }
 }

@@ -6,7 +6,6 @@ namespace MP3PLib {
     /// Handler for Ready-style Ack event; delegates are hidden from COM and used only by managed
     /// subscribers.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_AckEventHandler();
 }

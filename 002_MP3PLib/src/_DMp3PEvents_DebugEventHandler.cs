@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Signature must match DispId 12 of the event interface exactly, or the sink cannot forward.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_DebugEventHandler(short level, [MarshalAs(UnmanagedType.BStr)] string info);
 }

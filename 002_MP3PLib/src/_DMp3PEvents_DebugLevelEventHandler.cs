@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Mirrors DispId 39; level is a 16-bit short.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_DebugLevelEventHandler(short level);
 }

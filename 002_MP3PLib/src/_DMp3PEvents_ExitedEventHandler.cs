@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Matches DispId 16, a parameterless event raised on shutdown.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_ExitedEventHandler();
 }

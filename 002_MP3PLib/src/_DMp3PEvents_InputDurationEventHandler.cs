@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Matches DispId 14; duration passes through as a raw 32-bit int.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_InputDurationEventHandler(int duration);
 }

@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Name comes before id here, the reverse of the module events.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_InputFilterInfoEventHandler([MarshalAs(UnmanagedType.BStr)] string name, short id);
 }

@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Matches DispId 24; id is the same short used by module info.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_InputModuleEventHandler(short id);
 }

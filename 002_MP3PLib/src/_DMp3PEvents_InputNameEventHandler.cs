@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Matches DispId 19; the name arrives as a BSTR and may be null.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_InputNameEventHandler([MarshalAs(UnmanagedType.BStr)] string name);
 }

@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Position and range arrive together; the range can change between events.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_InputPosEventHandler(int position, int range);
 }

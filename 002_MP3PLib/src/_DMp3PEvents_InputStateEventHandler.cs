@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Matches DispId 6; the state code is a short, distinct from output state.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_InputStateEventHandler(short State);
 }

@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Five shorts in fixed order; swapping any of them silently mismatches the stream fields.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_InputStreamInfoEventHandler(short MPEGLevel, short MPEGLayer, short bitrate, short samplingFreq, short MPEGmode);
 }

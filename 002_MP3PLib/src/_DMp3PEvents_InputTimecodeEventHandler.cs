@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Matches DispId 8; the four parts arrive as separate shorts, not one packed value.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_InputTimecodeEventHandler(short hour, short min, short sec, short frac);
 }

@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// The file name differs, but this type name must stay as written to match its users.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_OutputChannelsEventHandler(short Channels);
 }

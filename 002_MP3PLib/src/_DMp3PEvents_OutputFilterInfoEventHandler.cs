@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Name comes before id, as in the input filter event.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_OutputFilterInfoEventHandler([MarshalAs(UnmanagedType.BStr)] string name, short id);
 }

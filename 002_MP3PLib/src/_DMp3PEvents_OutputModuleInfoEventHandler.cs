@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Parameter order must stay id, nrDevices, name, description to match DispId 35.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_OutputModuleInfoEventHandler(short id, short nrDevices, [MarshalAs(UnmanagedType.BStr)] string name, [MarshalAs(UnmanagedType.BStr)] string description);
 }

@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Ports is an int, unlike the short Channels value.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_OutputPortsEventHandler(int Ports);
 }

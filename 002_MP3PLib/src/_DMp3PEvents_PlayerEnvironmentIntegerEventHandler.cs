@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Name/value pair whose value is an int; the string form uses its own event.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_PlayerEnvironmentIntegerEventHandler([MarshalAs(UnmanagedType.BStr)] string name, int aInteger);
 }

@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Name/value pair with both parts marshalled as BSTRs.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_PlayerEnvironmentStringEventHandler([MarshalAs(UnmanagedType.BStr)] string name, [MarshalAs(UnmanagedType.BStr)] string aString);
 }

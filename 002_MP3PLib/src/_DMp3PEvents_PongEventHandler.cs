@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// The tag is returned as given, so replies can be matched to requests.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_PongEventHandler(int tag);
 }

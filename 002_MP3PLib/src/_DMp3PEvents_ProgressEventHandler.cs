@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Progress order is id, code, value, then message; it must match DispId 40.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_ProgressEventHandler(short id, short code, short Progress, [MarshalAs(UnmanagedType.BStr)] string message);
 }

@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Balance also arrives through its own event, DispId 11.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_VolumeEventHandler(short master, short pcm, short balance);
 }

@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Code comes before the info string, the same order as Debug.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_XErrorEventHandler(short code, [MarshalAs(UnmanagedType.BStr)] string info);
 }

@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// The lowercase name must stay as written to match the interface member.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_balanceEventHandler(short balance);
 }

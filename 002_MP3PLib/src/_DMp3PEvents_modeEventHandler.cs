@@ -5,7 +5,6 @@ namespace MP3PLib {
     /// <summary>
     /// Mode is an int, while most other codes here are shorts.
     /// </summary>
-    [TypeLibType(16)]
     [ComVisible(false)]
     public delegate void _DMp3PEvents_modeEventHandler(int mode);
 }
