@@ -1,7 +1,8 @@
 // Stand-in for the host's part of AxHost that Mono lacks: on Windows AxHost creates the player,
-// calls the control's AttachInterfaces and CreateSink, and connects the control's sink through
-// ConnectionPointCookie. Mono never does the first two, and its ConnectionPointCookie throws, so
-// this does them on a player that is already made.
+// calls the control's AttachInterfaces and CreateSink, and CreateSink connects an
+// AxMp3PEventMulticaster through ConnectionPointCookie. Mono does none of it, so this does it on a
+// player that is already made. CreateSink itself is not run: Mono's ConnectionPointCookie throws
+// from its constructor and again from its finalizer, which ends the process.
 namespace Mp3PStubs
 {
     using System;
@@ -18,13 +19,12 @@ namespace Mp3PStubs
             // GetOcx returns this field.
             typeof(AxHost).GetField("instance", hidden).SetValue(control, player);
             typeof(AxHost).GetMethod("AttachInterfaces", hidden).Invoke(control, null);
-            typeof(AxHost).GetMethod("CreateSink", hidden).Invoke(control, null);
-            // What ConnectionPointCookie does on Windows.
+            // CreateSink's work, with the sink advised as ConnectionPointCookie does on Windows.
             Guid events = typeof(MP3PLib._DMp3PEvents).GUID;
             UCOMIConnectionPoint point;
             ((UCOMIConnectionPointContainer)player).FindConnectionPoint(ref events, out point);
             int cookie;
-            point.Advise(typeof(AxMp3P).GetField("eventMulticaster", hidden).GetValue(control), out cookie);
+            point.Advise(new AxMp3PEventMulticaster(control), out cookie);
         }
     }
 }

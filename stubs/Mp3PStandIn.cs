@@ -7,7 +7,7 @@
 // GetTagInfo reads the ID3v1 tag at the end of the file given to InputOpen: 0 title, 1 artist,
 // 2 album, 3 year, 4 comment, 5 genre number; empty where there is none.
 // GetTime is the time at the position in milliseconds, whatever timeFormat is, from the file's
-// length at the bitrate of its first MPEG-1 Layer III frame (0 where there is none).
+// length at the bitrate of the MPEG-1 Layer III frame it starts with (0 where it starts with none).
 namespace Mp3PStubs
 {
     using System;
@@ -112,14 +112,8 @@ namespace Mp3PStubs
                     tag[i] = Encoding.GetEncoding(28591).GetString(file, audio + at[i], size[i]).TrimEnd('\0', ' ');
                 tag[5] = file[file.Length - 1].ToString();
             }
-            durationMs = 0;
-            for (int i = 0; i + 2 < audio; i++)
-                if (file[i] == 0xFF && (file[i + 1] & 0xFE) == 0xFA)
-                {
-                    int kbps = Mpeg1Layer3Kbps[file[i + 2] >> 4];
-                    durationMs = kbps == 0 ? 0 : (int)((audio - i) * 8L / kbps);
-                    break;
-                }
+            int kbps = audio > 2 && file[0] == 0xFF && (file[1] & 0xFE) == 0xFA ? Mpeg1Layer3Kbps[file[2] >> 4] : 0;
+            durationMs = kbps == 0 ? 0 : (int)(audio * 8L / kbps);
             part = 0;
             SetInputName(name);
         }
