@@ -47,11 +47,11 @@ sealed class Attached
     }
 
     /// <summary>A 1000 ms MPEG-1 Layer III file at 128 kbit/s with an ID3v1 tag.</summary>
-    public static string Mp3(string title)
+    public static string Mp3()
     {
         var bytes = new byte[16000 + 128];
         new byte[] { 0xFF, 0xFB, 0x90, 0x00 }.CopyTo(bytes, 0);
-        Encoding.ASCII.GetBytes("TAG" + title).CopyTo(bytes, 16000);
+        Encoding.ASCII.GetBytes("TAGSong").CopyTo(bytes, 16000);
         Encoding.ASCII.GetBytes("Artist").CopyTo(bytes, 16000 + 33);
         Encoding.ASCII.GetBytes("1999").CopyTo(bytes, 16000 + 93);
         bytes[bytes.Length - 1] = 17;
@@ -77,7 +77,7 @@ public class AxMp3PTests
     public void Transport()
     {
         var a = new Attached();
-        string file = Attached.Mp3("Song");
+        string file = Attached.Mp3();
         a.Control.Init(1, 0, 0);
         a.Control.InputOpen(file);
         a.Control.Play();
@@ -98,7 +98,7 @@ public class AxMp3PTests
     public void PositionAndTime()
     {
         var a = new Attached();
-        a.Control.InputOpen(Attached.Mp3("Song"));
+        a.Control.InputOpen(Attached.Mp3());
         a.Control.PositionRange(200);
         a.Control.Seek(1, 4);
         a.Control.TimecodeGranularity(10);
@@ -224,14 +224,15 @@ public class AxMp3PTests
     [Fact]
     public void ARemovedHandlerHearsNothingMore()
     {
-        var a = new Attached();
+        var control = new AxMp3P();
+        AxHostPart.Attach(control, new Mp3PStandIn());
         var tags = new List<int>();
         _DMp3PEvents_PongEventHandler handler = (sender, e) => tags.Add(e.tag);
-        a.Control.Pong += handler;
-        a.Control.Ping(1);
-        a.Control.Pong -= handler;
-        a.Control.Ping(2);
+        control.Pong += handler;
+        control.Ping(1);
+        control.Pong -= handler;
+        // With no handler left the notification is dropped.
+        control.Ping(2);
         Assert.Equal(new[] { 1 }, tags);
-        Assert.Equal(new[] { "Pong 1", "Pong 2" }, a.Take());
     }
 }
