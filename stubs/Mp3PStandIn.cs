@@ -109,7 +109,7 @@ namespace Mp3PStubs
                 audio -= 128;
                 int[] at = { 3, 33, 63, 93, 97 }, size = { 30, 30, 30, 4, 30 };
                 for (int i = 0; i < 5; i++)
-                    tag[i] = Encoding.GetEncoding(28591).GetString(file, audio + at[i], size[i]).TrimEnd('\0', ' ');
+                    tag[i] = Encoding.GetEncoding(28591).GetString(file, audio + at[i], size[i]).Split('\0')[0].TrimEnd();
                 tag[5] = file[file.Length - 1].ToString();
             }
             int kbps = audio > 2 && file[0] == 0xFF && (file[1] & 0xFE) == 0xFA ? Mpeg1Layer3Kbps[file[2] >> 4] : 0;
