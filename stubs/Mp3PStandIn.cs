@@ -151,14 +151,14 @@ namespace Mp3PStubs
         public void InputRemoveFilter(string name, short id) { RemoveFilter(input, name, id); }
         public void InputFilterList() { FilterList(input, (e, name, id) => e.InputFilterInfo(name, id)); }
         public void InputModuleRegister(string name) { input.Modules.Add(name); Notify(e => e.Ack()); }
-        public void InputModuleList() { ModuleList(input, (e, id, name) => e.InputModuleInfo(id, 0, name, "")); }
+        public void InputModuleList() { for (short id = 0; id < input.Modules.Count; id++) InputModuleQuery(id); }
         public void OutputReset() { Notify(e => e.Ack()); }
         public void OutputDrain() { Notify(e => e.Ack()); }
         public void OutputSendMessage(short type, object data, int size) { SendMessage(output); }
         public void OutputRemoveFilter(string name, short id) { RemoveFilter(output, name, id); }
         public void OutputFilterList() { FilterList(output, (e, name, id) => e.OutputFilterInfo(name, id)); }
         public void OutputModuleRegister(string name) { output.Modules.Add(name); Notify(e => e.Ack()); }
-        public void OutputModuleList() { ModuleList(output, (e, id, name) => e.OutputModuleInfo(id, 0, name, "")); }
+        public void OutputModuleList() { for (short id = 0; id < output.Modules.Count; id++) OutputModuleQuery(id); }
 
         public void SetPlayerEnvironmentInteger(string name, int value)
         {
@@ -230,12 +230,6 @@ namespace Mp3PStubs
                 Notify(e => info(e, modul, chain.Modules[modul]));
             else
                 Notify(e => e.Nack(NoSuchModule));
-        }
-
-        private void ModuleList(Chain chain, Action<_DMp3PEvents, short, string> info)
-        {
-            for (short id = 0; id < chain.Modules.Count; id++)
-                ModuleQuery(chain, id, info);
         }
 
         private void SendMessage(Chain chain)
