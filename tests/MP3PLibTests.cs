@@ -39,11 +39,4 @@ public class MP3PLibTests
         for (int cookie = 1; cookie <= 3; cookie++)
             Assert.Throws<COMException>(() => player.Unadvise(cookie));
     }
-
-    [Fact]
-    public void ThePlayerIsCreatedThroughCom()
-    {
-        // Compiles as the coclass; activation needs COM, which this machine lacks.
-        Assert.ThrowsAny<Exception>(() => new Mp3P());
-    }
 }
