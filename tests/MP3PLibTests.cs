@@ -23,6 +23,7 @@ public class MP3PLibTests
         _DMp3PEvents_PongEventHandler pong = tag => heard.Add("Pong " + tag);
         _DMp3PEvents_StateEventHandler state = s => heard.Add("State " + s);
         _DMp3PEvents_Event events = Events(player);
+        events.Pong -= pong;
         events.Pong += pong;
         events.Pong += pong;
         events.State += state;

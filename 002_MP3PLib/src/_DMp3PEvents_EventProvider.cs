@@ -98,7 +98,7 @@ namespace MP3PLib
                 
                 // This is the size before any removal. It can bound the loop only because the loop
                 // breaks right after its single RemoveAt, before the shifted indexes are used.
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -162,7 +162,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -209,7 +209,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -255,7 +255,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -301,7 +301,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -347,7 +347,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -392,7 +392,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -437,7 +437,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -483,7 +483,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -529,7 +529,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -574,7 +574,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -619,7 +619,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -664,7 +664,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -709,7 +709,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -755,7 +755,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -800,7 +800,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -845,7 +845,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -890,7 +890,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -935,7 +935,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -980,7 +980,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1026,7 +1026,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1071,7 +1071,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1117,7 +1117,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1163,7 +1163,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1208,7 +1208,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1253,7 +1253,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1299,7 +1299,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1344,7 +1344,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1389,7 +1389,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1434,7 +1434,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1479,7 +1479,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1524,7 +1524,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1570,7 +1570,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1615,7 +1615,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1660,7 +1660,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1705,7 +1705,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1750,7 +1750,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1795,7 +1795,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1840,7 +1840,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
@@ -1886,7 +1886,7 @@ namespace MP3PLib
             lock (this)
             {
                 
-                System.Int32 count = m_aEventSinkHelpers.Count;
+                System.Int32 count = (null == m_aEventSinkHelpers) ? 0 : m_aEventSinkHelpers.Count;
                 for (int index = 0; index < count; index++)
                 {
                     _DMp3PEvents_SinkHelper tmp = (_DMp3PEvents_SinkHelper)m_aEventSinkHelpers[index];
