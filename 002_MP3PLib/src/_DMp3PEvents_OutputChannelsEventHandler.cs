@@ -3,7 +3,7 @@ namespace MP3PLib {
     
     
     /// <summary>
-    /// The file name differs, but this type name must stay as written to match its users.
+    /// Matches DispId 32; Channels is a 16-bit short.
     /// </summary>
     [ComVisible(false)]
     public delegate void _DMp3PEvents_OutputChannelsEventHandler(short Channels);
