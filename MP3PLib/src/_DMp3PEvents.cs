@@ -8,8 +8,8 @@ namespace MP3PLib {
     /// the method order, bind each event.
     /// </summary>
     [Guid("707A5993-8950-11D2-9E58-00A024A8859A")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface _DMp3PEvents {
         

@@ -8,7 +8,7 @@ namespace MP3PLib {
     /// methods of Mp3PClass too, so their events end in "Event", as on AxMp3P.
     /// </summary>
     [ComEventInterface(typeof(_DMp3PEvents), typeof(_DMp3PEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _DMp3PEvents_Event {
         
