@@ -43,14 +43,14 @@ namespace MP3PLib
         private void Init()
         {
             UCOMIConnectionPoint tmp = null; 
-            // These 16 bytes select the outgoing interface whose connection point is looked up.
-            // Every sink helper advised on it has to implement that interface, or Advise fails.
-            System.Guid tmpGuid = new System.Guid(new byte[] {147,89,122,112,80,137,210,17,158,88,0,160,36,168,133,154});
+            // The outgoing interface whose connection point is looked up. Every sink helper
+            // advised on it has to implement that interface, or Advise fails.
+            System.Guid tmpGuid = typeof(_DMp3PEvents).GUID;
 
             // A failed lookup surfaces as an exception from this call. The fields are then left as
             // they were, so the next add tries the lookup again.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // A new list on every Init keeps it in step with the fresh connection point. The
             // earlier connection point was released only after its last helper had been removed.
             m_aEventSinkHelpers = new ArrayList();
