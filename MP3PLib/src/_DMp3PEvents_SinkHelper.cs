@@ -70,204 +70,199 @@ namespace MP3PLib
         /// Null check and call are separate reads of a public field, so a handler cleared from
         /// another thread between them can still be invoked or raise a NullReferenceException.
         /// </summary>
-        public void Progress(short a, short b, short c, string d)
+        public void Progress(short id, short code, short Progress, string message)
         {
             if (this.m_ProgressDelegate != null)
             {
                 // Arguments pass through unchanged and in the same order the component supplied
                 // them.
-                this.m_ProgressDelegate(a, b, c, d);
+                this.m_ProgressDelegate(id, code, Progress, message);
             }
         }
 
-        public void DebugLevel(short a)
+        public void DebugLevel(short level)
         {
             if (this.m_DebugLevelDelegate != null)
             {
-                // The cast to short is an identity conversion and changes no value.
-                this.m_DebugLevelDelegate((short) a);
+                this.m_DebugLevelDelegate(level);
             }
         }
 
-        public void NotificationMask(int a)
+        public void NotificationMask(int mask)
         {
             if (this.m_NotificationMaskDelegate != null)
             {
-                // The int cast is an identity conversion; the mask value reaches the handler as
-                // received.
-                this.m_NotificationMaskDelegate((int) a);
+                this.m_NotificationMaskDelegate(mask);
             }
         }
 
-        public void OutputFilterInfo(string a, short b)
+        public void OutputFilterInfo(string name, short id)
         {
             if (this.m_OutputFilterInfoDelegate != null)
             {
-                this.m_OutputFilterInfoDelegate(a, b);
+                this.m_OutputFilterInfoDelegate(name, id);
             }
         }
 
-        public void OutputDeviceInfo(short a, short b, short c, string d, string e)
+        public void OutputDeviceInfo(short id, short index, short flags, string name, string description)
         {
             if (this.m_OutputDeviceInfoDelegate != null)
             {
-                this.m_OutputDeviceInfoDelegate(a, b, c, d, e);
+                this.m_OutputDeviceInfoDelegate(id, index, flags, name, description);
             }
         }
 
-        public void OutputModuleInfo(short a, short b, string c, string d)
+        public void OutputModuleInfo(short id, short nrDevices, string name, string description)
         {
             if (this.m_OutputModuleInfoDelegate != null)
             {
-                this.m_OutputModuleInfoDelegate(a, b, c, d);
+                this.m_OutputModuleInfoDelegate(id, nrDevices, name, description);
             }
         }
 
-        public void OutputModule(short a)
+        public void OutputModule(short id)
         {
             if (this.m_OutputModuleDelegate != null)
             {
-                this.m_OutputModuleDelegate((short) a);
+                this.m_OutputModuleDelegate(id);
             }
         }
 
-        public void OutputPorts(int a)
+        public void OutputPorts(int Ports)
         {
             if (this.m_OutputPortsDelegate != null)
             {
-                // Unlike its neighbours this call has no cast, but the argument is already int, so
-                // the behaviour is the same.
-                this.m_OutputPortsDelegate(a);
+                this.m_OutputPortsDelegate(Ports);
             }
         }
 
-        public void OutputChannels(short a)
+        public void OutputChannels(short Channels)
         {
             if (this.m_OutputChannelsDelegate != null)
             {
-                this.m_OutputChannelsDelegate((short) a);
+                this.m_OutputChannelsDelegate(Channels);
             }
         }
 
-        public void MasterLevel(short a)
+        public void MasterLevel(short level)
         {
             if (this.m_MasterLevelDelegate != null)
             {
-                this.m_MasterLevelDelegate((short) a);
+                this.m_MasterLevelDelegate(level);
             }
         }
 
-        public void PCMLevel(short a)
+        public void PCMLevel(short level)
         {
             if (this.m_PCMLevelDelegate != null)
             {
-                this.m_PCMLevelDelegate((short) a);
+                this.m_PCMLevelDelegate(level);
             }
         }
 
-        public void OutputCaps(int a)
+        public void OutputCaps(int caps)
         {
             if (this.m_OutputCapsDelegate != null)
             {
-                this.m_OutputCapsDelegate((int) a);
+                this.m_OutputCapsDelegate(caps);
             }
         }
 
-        public void OutputName(string a)
+        public void OutputName(string name)
         {
             if (this.m_OutputNameDelegate != null)
             {
-                this.m_OutputNameDelegate(a);
+                this.m_OutputNameDelegate(name);
             }
         }
 
-        public void InputFilterInfo(string a, short b)
+        public void InputFilterInfo(string name, short id)
         {
             if (this.m_InputFilterInfoDelegate != null)
             {
-                this.m_InputFilterInfoDelegate(a, b);
+                this.m_InputFilterInfoDelegate(name, id);
             }
         }
 
-        public void InputDeviceInfo(short a, short b, short c, string d, string e)
+        public void InputDeviceInfo(short id, short index, short flags, string name, string description)
         {
             if (this.m_InputDeviceInfoDelegate != null)
             {
-                this.m_InputDeviceInfoDelegate(a, b, c, d, e);
+                this.m_InputDeviceInfoDelegate(id, index, flags, name, description);
             }
         }
 
-        public void InputModuleInfo(short a, short b, string c, string d)
+        public void InputModuleInfo(short id, short nrDevices, string name, string description)
         {
             if (this.m_InputModuleInfoDelegate != null)
             {
-                this.m_InputModuleInfoDelegate(a, b, c, d);
+                this.m_InputModuleInfoDelegate(id, nrDevices, name, description);
             }
         }
 
-        public void InputModule(short a)
+        public void InputModule(short id)
         {
             if (this.m_InputModuleDelegate != null)
             {
-                this.m_InputModuleDelegate((short) a);
+                this.m_InputModuleDelegate(id);
             }
         }
 
-        public void InputStreamInfo(short a, short b, short c, short d, short e)
+        public void InputStreamInfo(short MPEGLevel, short MPEGLayer, short bitrate, short samplingFreq, short MPEGmode)
         {
             if (this.m_InputStreamInfoDelegate != null)
             {
                 // Five shorts are forwarded in order; the handler must accept them in the same
-                // positions a, b, c, d, e.
-                this.m_InputStreamInfoDelegate(a, b, c, d, e);
+                // positions.
+                this.m_InputStreamInfoDelegate(MPEGLevel, MPEGLayer, bitrate, samplingFreq, MPEGmode);
             }
         }
 
-        public void InputTimecodeGranularity(int a)
+        public void InputTimecodeGranularity(int granularity)
         {
             if (this.m_InputTimecodeGranularityDelegate != null)
             {
-                this.m_InputTimecodeGranularityDelegate((int) a);
+                this.m_InputTimecodeGranularityDelegate(granularity);
             }
         }
 
-        public void InputPositionRange(int a)
+        public void InputPositionRange(int range)
         {
             if (this.m_InputPositionRangeDelegate != null)
             {
-                this.m_InputPositionRangeDelegate((int) a);
+                this.m_InputPositionRangeDelegate(range);
             }
         }
 
-        public void InputCaps(int a)
+        public void InputCaps(int caps)
         {
             if (this.m_InputCapsDelegate != null)
             {
-                this.m_InputCapsDelegate((int) a);
+                this.m_InputCapsDelegate(caps);
             }
         }
 
-        public void InputName(string a)
+        public void InputName(string name)
         {
             if (this.m_InputNameDelegate != null)
             {
-                this.m_InputNameDelegate(a);
+                this.m_InputNameDelegate(name);
             }
         }
 
-        public void PlayerEnvironmentString(string a, string b)
+        public void PlayerEnvironmentString(string name, string aString)
         {
             if (this.m_PlayerEnvironmentStringDelegate != null)
             {
-                this.m_PlayerEnvironmentStringDelegate(a, b);
+                this.m_PlayerEnvironmentStringDelegate(name, aString);
             }
         }
 
-        public void PlayerEnvironmentInteger(string a, int b)
+        public void PlayerEnvironmentInteger(string name, int aInteger)
         {
             if (this.m_PlayerEnvironmentIntegerDelegate != null)
             {
-                this.m_PlayerEnvironmentIntegerDelegate(a, b);
+                this.m_PlayerEnvironmentIntegerDelegate(name, aInteger);
             }
         }
 
@@ -283,41 +278,41 @@ namespace MP3PLib
             }
         }
 
-        public void Pong(int a)
+        public void Pong(int tag)
         {
             if (this.m_PongDelegate != null)
             {
-                this.m_PongDelegate((int) a);
+                this.m_PongDelegate(tag);
             }
         }
 
-        public void InputDuration(int a)
+        public void InputDuration(int duration)
         {
             if (this.m_InputDurationDelegate != null)
             {
-                this.m_InputDurationDelegate((int) a);
+                this.m_InputDurationDelegate(duration);
             }
         }
 
         /// <summary>
         /// The short code and the string text go on together, so a handler sees both in one call.
         /// </summary>
-        public void XError(short a, string b)
+        public void XError(short code, string info)
         {
             if (this.m_XErrorDelegate != null)
             {
-                this.m_XErrorDelegate((short) a, b);
+                this.m_XErrorDelegate(code, info);
             }
         }
 
         /// <summary>
         /// Same shape as XError: a short followed by a string, forwarded unchanged.
         /// </summary>
-        public void Debug(short a, string b)
+        public void Debug(short level, string info)
         {
             if (this.m_DebugDelegate != null)
             {
-                this.m_DebugDelegate((short) a, b);
+                this.m_DebugDelegate(level, info);
             }
         }
 
@@ -325,30 +320,30 @@ namespace MP3PLib
         /// The lowercase name matches the interface member and must keep that spelling to implement
         /// it.
         /// </summary>
-        public void balance(short a)
+        public void balance(short balance)
         {
             if (this.m_balanceDelegate != null)
             {
-                this.m_balanceDelegate((short) a);
+                this.m_balanceDelegate(balance);
             }
         }
 
         /// <summary>
         /// All three shorts are forwarded as one call, never split into separate events.
         /// </summary>
-        public void Volume(short a, short b, short c)
+        public void Volume(short master, short pcm, short balance)
         {
             if (this.m_VolumeDelegate != null)
             {
-                this.m_VolumeDelegate(a, b, c);
+                this.m_VolumeDelegate(master, pcm, balance);
             }
         }
 
-        public void OutputState(short a)
+        public void OutputState(short State)
         {
             if (this.m_OutputStateDelegate != null)
             {
-                this.m_OutputStateDelegate((short) a);
+                this.m_OutputStateDelegate(State);
             }
         }
 
@@ -356,57 +351,57 @@ namespace MP3PLib
         /// Four shorts go to the handler in the given order; no conversion or combining is done
         /// here.
         /// </summary>
-        public void InputTimecode(short a, short b, short c, short d)
+        public void InputTimecode(short hour, short min, short sec, short frac)
         {
             if (this.m_InputTimecodeDelegate != null)
             {
-                this.m_InputTimecodeDelegate(a, b, c, d);
+                this.m_InputTimecodeDelegate(hour, min, sec, frac);
             }
         }
 
         /// <summary>
         /// Both ints are passed as received, with no range check or scaling.
         /// </summary>
-        public void InputPos(int a, int b)
+        public void InputPos(int position, int range)
         {
             if (this.m_InputPosDelegate != null)
             {
-                this.m_InputPosDelegate(a, b);
+                this.m_InputPosDelegate(position, range);
             }
         }
 
-        public void InputState(short a)
+        public void InputState(short State)
         {
             if (this.m_InputStateDelegate != null)
             {
-                this.m_InputStateDelegate((short) a);
+                this.m_InputStateDelegate(State);
             }
         }
 
         /// <summary>
         /// Lowercase like balance; the name has to match the interface member exactly.
         /// </summary>
-        public void mode(int a)
+        public void mode(int mode)
         {
             if (this.m_modeDelegate != null)
             {
-                this.m_modeDelegate((int) a);
+                this.m_modeDelegate(mode);
             }
         }
 
-        public void State(short a)
+        public void State(short State)
         {
             if (this.m_StateDelegate != null)
             {
-                this.m_StateDelegate((short) a);
+                this.m_StateDelegate(State);
             }
         }
 
-        public void Nack(short a)
+        public void Nack(short ErrCode)
         {
             if (this.m_NackDelegate != null)
             {
-                this.m_NackDelegate((short) a);
+                this.m_NackDelegate(ErrCode);
             }
         }
 
