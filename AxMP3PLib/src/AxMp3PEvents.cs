@@ -511,146 +511,122 @@ namespace AxMP3PLib
 		/// </summary>
 		public virtual void Progress(short id, short code, short progress, string message)
 		{
-			_DMp3PEvents_ProgressEvent e = new _DMp3PEvents_ProgressEvent(id, code, progress, message);
-			parent.RaiseOnProgress(parent, e);
+			parent.RaiseOnProgress(parent, new _DMp3PEvents_ProgressEvent(id, code, progress, message));
 		}
 
 		public virtual void DebugLevel(short level)
 		{
-			_DMp3PEvents_DebugLevelEvent e = new _DMp3PEvents_DebugLevelEvent(level);
-			parent.RaiseOnDebugLevelEvent(parent, e);
+			parent.RaiseOnDebugLevelEvent(parent, new _DMp3PEvents_DebugLevelEvent(level));
 		}
 
 		public virtual void NotificationMask(int mask)
 		{
-			_DMp3PEvents_NotificationMaskEvent e = new _DMp3PEvents_NotificationMaskEvent(mask);
-			parent.RaiseOnNotificationMaskEvent(parent, e);
+			parent.RaiseOnNotificationMaskEvent(parent, new _DMp3PEvents_NotificationMaskEvent(mask));
 		}
 
 		public virtual void OutputFilterInfo(string name, short id)
 		{
-			_DMp3PEvents_OutputFilterInfoEvent e = new _DMp3PEvents_OutputFilterInfoEvent(name, id);
-			parent.RaiseOnOutputFilterInfo(parent, e);
+			parent.RaiseOnOutputFilterInfo(parent, new _DMp3PEvents_OutputFilterInfoEvent(name, id));
 		}
 
 		public virtual void OutputDeviceInfo(short id, short index, short flags, string name, string description)
 		{
-			_DMp3PEvents_OutputDeviceInfoEvent e = new _DMp3PEvents_OutputDeviceInfoEvent(id, index, flags, name, description);
-			parent.RaiseOnOutputDeviceInfo(parent, e);
+			parent.RaiseOnOutputDeviceInfo(parent, new _DMp3PEvents_OutputDeviceInfoEvent(id, index, flags, name, description));
 		}
 
 		public virtual void OutputModuleInfo(short id, short nrDevices, string name, string description)
 		{
-			_DMp3PEvents_OutputModuleInfoEvent e = new _DMp3PEvents_OutputModuleInfoEvent(id, nrDevices, name, description);
-			parent.RaiseOnOutputModuleInfo(parent, e);
+			parent.RaiseOnOutputModuleInfo(parent, new _DMp3PEvents_OutputModuleInfoEvent(id, nrDevices, name, description));
 		}
 
 		public virtual void OutputModule(short id)
 		{
-			_DMp3PEvents_OutputModuleEvent e = new _DMp3PEvents_OutputModuleEvent(id);
-			parent.RaiseOnOutputModule(parent, e);
+			parent.RaiseOnOutputModule(parent, new _DMp3PEvents_OutputModuleEvent(id));
 		}
 
 		public virtual void OutputPorts(int ports)
 		{
-			_DMp3PEvents_OutputPortsEvent e = new _DMp3PEvents_OutputPortsEvent(ports);
-			parent.RaiseOnOutputPorts(parent, e);
+			parent.RaiseOnOutputPorts(parent, new _DMp3PEvents_OutputPortsEvent(ports));
 		}
 
 		public virtual void OutputChannels(short channels)
 		{
-			_DMp3PEvents_OutputChannelsEvent e = new _DMp3PEvents_OutputChannelsEvent(channels);
-			parent.RaiseOnOutputChannels(parent, e);
+			parent.RaiseOnOutputChannels(parent, new _DMp3PEvents_OutputChannelsEvent(channels));
 		}
 
 		public virtual void MasterLevel(short level)
 		{
-			_DMp3PEvents_MasterLevelEvent e = new _DMp3PEvents_MasterLevelEvent(level);
-			parent.RaiseOnMasterLevel(parent, e);
+			parent.RaiseOnMasterLevel(parent, new _DMp3PEvents_MasterLevelEvent(level));
 		}
 
 		public virtual void PCMLevel(short level)
 		{
-			_DMp3PEvents_PCMLevelEvent e = new _DMp3PEvents_PCMLevelEvent(level);
-			parent.RaiseOnPCMLevel(parent, e);
+			parent.RaiseOnPCMLevel(parent, new _DMp3PEvents_PCMLevelEvent(level));
 		}
 
 		public virtual void OutputCaps(int caps)
 		{
-			_DMp3PEvents_OutputCapsEvent e = new _DMp3PEvents_OutputCapsEvent(caps);
-			parent.RaiseOnOutputCaps(parent, e);
+			parent.RaiseOnOutputCaps(parent, new _DMp3PEvents_OutputCapsEvent(caps));
 		}
 
 		public virtual void OutputName(string name)
 		{
-			_DMp3PEvents_OutputNameEvent e = new _DMp3PEvents_OutputNameEvent(name);
-			parent.RaiseOnOutputName(parent, e);
+			parent.RaiseOnOutputName(parent, new _DMp3PEvents_OutputNameEvent(name));
 		}
 
 		public virtual void InputFilterInfo(string name, short id)
 		{
-			_DMp3PEvents_InputFilterInfoEvent e = new _DMp3PEvents_InputFilterInfoEvent(name, id);
-			parent.RaiseOnInputFilterInfo(parent, e);
+			parent.RaiseOnInputFilterInfo(parent, new _DMp3PEvents_InputFilterInfoEvent(name, id));
 		}
 
 		public virtual void InputDeviceInfo(short id, short index, short flags, string name, string description)
 		{
-			_DMp3PEvents_InputDeviceInfoEvent e = new _DMp3PEvents_InputDeviceInfoEvent(id, index, flags, name, description);
-			parent.RaiseOnInputDeviceInfo(parent, e);
+			parent.RaiseOnInputDeviceInfo(parent, new _DMp3PEvents_InputDeviceInfoEvent(id, index, flags, name, description));
 		}
 
 		public virtual void InputModuleInfo(short id, short nrDevices, string name, string description)
 		{
-			_DMp3PEvents_InputModuleInfoEvent e = new _DMp3PEvents_InputModuleInfoEvent(id, nrDevices, name, description);
-			parent.RaiseOnInputModuleInfo(parent, e);
+			parent.RaiseOnInputModuleInfo(parent, new _DMp3PEvents_InputModuleInfoEvent(id, nrDevices, name, description));
 		}
 
 		public virtual void InputModule(short id)
 		{
-			_DMp3PEvents_InputModuleEvent e = new _DMp3PEvents_InputModuleEvent(id);
-			parent.RaiseOnInputModule(parent, e);
+			parent.RaiseOnInputModule(parent, new _DMp3PEvents_InputModuleEvent(id));
 		}
 
 		public virtual void InputStreamInfo(short mPEGLevel, short mPEGLayer, short bitrate, short samplingFreq, short mPEGmode)
 		{
-			_DMp3PEvents_InputStreamInfoEvent e = new _DMp3PEvents_InputStreamInfoEvent(mPEGLevel, mPEGLayer, bitrate, samplingFreq, mPEGmode);
-			parent.RaiseOnInputStreamInfo(parent, e);
+			parent.RaiseOnInputStreamInfo(parent, new _DMp3PEvents_InputStreamInfoEvent(mPEGLevel, mPEGLayer, bitrate, samplingFreq, mPEGmode));
 		}
 
 		public virtual void InputTimecodeGranularity(int granularity)
 		{
-			_DMp3PEvents_InputTimecodeGranularityEvent e = new _DMp3PEvents_InputTimecodeGranularityEvent(granularity);
-			parent.RaiseOnInputTimecodeGranularity(parent, e);
+			parent.RaiseOnInputTimecodeGranularity(parent, new _DMp3PEvents_InputTimecodeGranularityEvent(granularity));
 		}
 
 		public virtual void InputPositionRange(int range)
 		{
-			_DMp3PEvents_InputPositionRangeEvent e = new _DMp3PEvents_InputPositionRangeEvent(range);
-			parent.RaiseOnInputPositionRange(parent, e);
+			parent.RaiseOnInputPositionRange(parent, new _DMp3PEvents_InputPositionRangeEvent(range));
 		}
 
 		public virtual void InputCaps(int caps)
 		{
-			_DMp3PEvents_InputCapsEvent e = new _DMp3PEvents_InputCapsEvent(caps);
-			parent.RaiseOnInputCaps(parent, e);
+			parent.RaiseOnInputCaps(parent, new _DMp3PEvents_InputCapsEvent(caps));
 		}
 
 		public virtual void InputName(string name)
 		{
-			_DMp3PEvents_InputNameEvent e = new _DMp3PEvents_InputNameEvent(name);
-			parent.RaiseOnInputName(parent, e);
+			parent.RaiseOnInputName(parent, new _DMp3PEvents_InputNameEvent(name));
 		}
 
 		public virtual void PlayerEnvironmentString(string name, string aString)
 		{
-			_DMp3PEvents_PlayerEnvironmentStringEvent e = new _DMp3PEvents_PlayerEnvironmentStringEvent(name, aString);
-			parent.RaiseOnPlayerEnvironmentString(parent, e);
+			parent.RaiseOnPlayerEnvironmentString(parent, new _DMp3PEvents_PlayerEnvironmentStringEvent(name, aString));
 		}
 
 		public virtual void PlayerEnvironmentInteger(string name, int aInteger)
 		{
-			_DMp3PEvents_PlayerEnvironmentIntegerEvent e = new _DMp3PEvents_PlayerEnvironmentIntegerEvent(name, aInteger);
-			parent.RaiseOnPlayerEnvironmentInteger(parent, e);
+			parent.RaiseOnPlayerEnvironmentInteger(parent, new _DMp3PEvents_PlayerEnvironmentIntegerEvent(name, aInteger));
 		}
 
 		/// <summary>
@@ -659,38 +635,32 @@ namespace AxMP3PLib
 		/// </summary>
 		public virtual void Exited()
 		{
-			EventArgs e = new EventArgs();
-			parent.RaiseOnExited(parent, e);
+			parent.RaiseOnExited(parent, new EventArgs());
 		}
 
 		public virtual void Pong(int tag)
 		{
-			_DMp3PEvents_PongEvent e = new _DMp3PEvents_PongEvent(tag);
-			parent.RaiseOnPong(parent, e);
+			parent.RaiseOnPong(parent, new _DMp3PEvents_PongEvent(tag));
 		}
 
 		public virtual void InputDuration(int duration)
 		{
-			_DMp3PEvents_InputDurationEvent e = new _DMp3PEvents_InputDurationEvent(duration);
-			parent.RaiseOnInputDuration(parent, e);
+			parent.RaiseOnInputDuration(parent, new _DMp3PEvents_InputDurationEvent(duration));
 		}
 
 		public virtual void XError(short code, string info)
 		{
-			_DMp3PEvents_XErrorEvent e = new _DMp3PEvents_XErrorEvent(code, info);
-			parent.RaiseOnXError(parent, e);
+			parent.RaiseOnXError(parent, new _DMp3PEvents_XErrorEvent(code, info));
 		}
 
 		public virtual void Debug(short level, string info)
 		{
-			_DMp3PEvents_DebugEvent e = new _DMp3PEvents_DebugEvent(level, info);
-			parent.RaiseOnDebug(parent, e);
+			parent.RaiseOnDebug(parent, new _DMp3PEvents_DebugEvent(level, info));
 		}
 
 		public virtual void balance(short balance)
 		{
-			_DMp3PEvents_balanceEvent e = new _DMp3PEvents_balanceEvent(balance);
-			parent.RaiseOnbalance(parent, e);
+			parent.RaiseOnbalance(parent, new _DMp3PEvents_balanceEvent(balance));
 		}
 
 		/// <summary>
@@ -700,53 +670,45 @@ namespace AxMP3PLib
 		/// </summary>
 		public virtual void Volume(short master, short pcm, short balance)
 		{
-			_DMp3PEvents_VolumeEvent e = new _DMp3PEvents_VolumeEvent(master, pcm, balance);
 			// Several raisers end in "Event" (Volume, State, mode, DebugLevel, NotificationMask)
 			// and the others do not; each call here must keep the exact name AxMp3P declares, or
 			// the build fails.
-			parent.RaiseOnVolumeEvent(parent, e);
+			parent.RaiseOnVolumeEvent(parent, new _DMp3PEvents_VolumeEvent(master, pcm, balance));
 		}
 
 		public virtual void OutputState(short state)
 		{
-			_DMp3PEvents_OutputStateEvent e = new _DMp3PEvents_OutputStateEvent(state);
-			parent.RaiseOnOutputState(parent, e);
+			parent.RaiseOnOutputState(parent, new _DMp3PEvents_OutputStateEvent(state));
 		}
 
 		public virtual void InputTimecode(short hour, short min, short sec, short frac)
 		{
-			_DMp3PEvents_InputTimecodeEvent e = new _DMp3PEvents_InputTimecodeEvent(hour, min, sec, frac);
-			parent.RaiseOnInputTimecode(parent, e);
+			parent.RaiseOnInputTimecode(parent, new _DMp3PEvents_InputTimecodeEvent(hour, min, sec, frac));
 		}
 
 		public virtual void InputPos(int position, int range)
 		{
-			_DMp3PEvents_InputPosEvent e = new _DMp3PEvents_InputPosEvent(position, range);
-			parent.RaiseOnInputPos(parent, e);
+			parent.RaiseOnInputPos(parent, new _DMp3PEvents_InputPosEvent(position, range));
 		}
 
 		public virtual void InputState(short state)
 		{
-			_DMp3PEvents_InputStateEvent e = new _DMp3PEvents_InputStateEvent(state);
-			parent.RaiseOnInputState(parent, e);
+			parent.RaiseOnInputState(parent, new _DMp3PEvents_InputStateEvent(state));
 		}
 
 		public virtual void mode(int mode)
 		{
-			_DMp3PEvents_modeEvent e = new _DMp3PEvents_modeEvent(mode);
-			parent.RaiseOnmodeEvent(parent, e);
+			parent.RaiseOnmodeEvent(parent, new _DMp3PEvents_modeEvent(mode));
 		}
 
 		public virtual void State(short state)
 		{
-			_DMp3PEvents_StateEvent e = new _DMp3PEvents_StateEvent(state);
-			parent.RaiseOnStateEvent(parent, e);
+			parent.RaiseOnStateEvent(parent, new _DMp3PEvents_StateEvent(state));
 		}
 
 		public virtual void Nack(short errCode)
 		{
-			_DMp3PEvents_NackEvent e = new _DMp3PEvents_NackEvent(errCode);
-			parent.RaiseOnNack(parent, e);
+			parent.RaiseOnNack(parent, new _DMp3PEvents_NackEvent(errCode));
 		}
 
 		/// <summary>
@@ -754,14 +716,12 @@ namespace AxMP3PLib
 		/// </summary>
 		public virtual void Ack()
 		{
-			EventArgs e = new EventArgs();
-			parent.RaiseOnAck(parent, e);
+			parent.RaiseOnAck(parent, new EventArgs());
 		}
 
 		public virtual void Ready()
 		{
-			EventArgs e = new EventArgs();
-			parent.RaiseOnReady(parent, e);
+			parent.RaiseOnReady(parent, new EventArgs());
 		}
 	}
 
