@@ -1,10 +1,7 @@
 #pragma warning disable 1591
 
 namespace AxMP3PLib {
-    using System;
     using System.ComponentModel;
-    using System.Windows.Forms;
-    using System.Windows.Forms.Design;
     
     
     /// <summary>

@@ -1,6 +1,4 @@
 namespace MP3PLib {
-    using System.Runtime.InteropServices;
-    
     /// <summary>
     /// Dispatch-only COM interface: every call goes through IDispatch::Invoke using the DispId, so
     /// the DispId values, not the C# member order or names, must match the component's type

@@ -1,6 +1,5 @@
 namespace MP3PLib
 {
-    using System;
     using System.Runtime.InteropServices;
 
     /// <summary>
